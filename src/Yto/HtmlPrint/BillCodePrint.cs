@@ -304,7 +304,7 @@ namespace Jalrano.Kuaidi.Yto.HtmlPrint
 <tbody>
     <tr>
         <td style=""text-align: center;padding: 0;"">
-            <img height=""56"" width=""270"" src=""data:image/gif;base64,{{BillCodebase64_270}}"">
+            <img height=""56"" width=""270"" src=""data:image/gif;base64,{{BillCodebase64_280}}"">
             <br>
             {{BillCode}}</td>
         </tr>
@@ -338,7 +338,7 @@ namespace Jalrano.Kuaidi.Yto.HtmlPrint
                         &nbsp;
                         </td>
                     <td style=""vertical-align: middle;text-align:center;padding: 0;"" height=""55"" width=""257"">
-                        <img height=""30"" width=""176"" src=""data:image/gif;base64,{{BillCodebase64_176}}"">{{BillCode}}</td>
+                        <img height=""30"" width=""176"" src=""data:image/gif;base64,{{BillCodebase64_160}}"">{{BillCode}}</td>
                     </tr>
                     </tbody>
             </table>
