@@ -54,10 +54,10 @@ namespace Jalrano.Kuaidi.Yto.HtmlPrint
         {
             var billCode = response.MailNo;
             var OrderDetails = "";
-            var oo = order.Commodity?.FirstOrDefault();
-            if (oo != null)
+            var commodity = order.Commodity?.FirstOrDefault();
+            if (commodity != null)
             {
-                OrderDetails = oo.GoodsName;
+                OrderDetails = commodity.GoodsName;
             }
 
             string DistributionCenter = response.DistributeInfo.ShortAddress;
